@@ -25,7 +25,7 @@ namespace ZZDtool
             this.label1 = new System.Windows.Forms.Label();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.label_SInfo_statue = new System.Windows.Forms.Label();
-            this.comboBox_Port = new System.IO.Ports.SerialPort(this.components);
+            this.serialPort = new System.IO.Ports.SerialPort(this.components);
             this.label_Info = new System.Windows.Forms.Label();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.textBox_USERPWD = new System.Windows.Forms.TextBox();
@@ -393,7 +393,7 @@ namespace ZZDtool
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.GroupBox groupBox2;
-        private System.IO.Ports.SerialPort comboBox_Port;
+        private System.IO.Ports.SerialPort serialPort;
         private System.Windows.Forms.Label label_Tick;
         private System.Windows.Forms.Label label_Info;
         private System.Windows.Forms.GroupBox groupBox3;
