@@ -61,10 +61,10 @@ namespace ZZDtool
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            string[] postNames = SerialPort.GetPortNames();
-            for (int i = 0; i < postNames.Length; i++)
+            string[] portNames = SerialPort.GetPortNames();
+            for (int i = 0; i < portNames.Length; i++)
             {
-                comboBox1.Items.Add(postNames[i]);
+                comboBox1.Items.Add(portNames[i]);
             }
             comboBox2.Items.Add("4G");
             comboBox2.Items.Add("5G");
