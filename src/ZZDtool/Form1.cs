@@ -54,9 +54,8 @@ namespace ZZDtool
             byte[] byteArray = new byte[22];
             myfstream.Read(byteArray, 0, byteArray.Length);
             string account = Encoding.ASCII.GetString(byteArray, 0, byteArray.Length);
-            string oneInfo = account.Substring(0, account.Length);
             char[] delimiterChars = { '\r', '\n' };
-            string[] words = oneInfo.Split(delimiterChars);
+            string[] words = account.Split(delimiterChars);
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -497,9 +496,6 @@ namespace ZZDtool
                     return;
                 }
 
-                string strUserID = textBox_USERID.Text;
-                string strUserPWD = textBox_USERPWD.Text;
-
                 if (textBox_USERID.Text.Trim().Length == 0 || textBox_USERID.Text.Trim().Length > 15)
                 {
                     label_Setinfo_status.ForeColor = Color.Red;
@@ -617,9 +613,6 @@ namespace ZZDtool
                     label_Info.Text = "串口未打开!";
                     return;
                 }
-
-                string strUserIDSS = domainBox1.Text;
-                string strUserIDCD = domainBox2.Text;
 
                 if (domainBox1.Text.Trim().Length == 0 || domainBox1.Text.Trim().Length > 15)
                 {
